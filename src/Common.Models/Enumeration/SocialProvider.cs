@@ -1,0 +1,8 @@
+namespace JALNOREL.Common.Models.Enumeration
+{
+    public enum SocialProvider
+    {
+        Facebook,
+        Twitter
+    }
+}

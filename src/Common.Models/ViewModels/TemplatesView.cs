@@ -1,0 +1,13 @@
+using JALNOREL.Common.Models.Attributes;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace JALNOREL.Common.Models.ViewModels
+{
+    [Serializable]
+    public class TemplatesView
+    {
+        public int TemplateId { get; set; }
+        public string TemplateName { get; set; }
+    }
+}

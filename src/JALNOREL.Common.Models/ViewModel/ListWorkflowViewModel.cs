@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace JALNOREL.Common.Models.ViewModels
+{
+    [Serializable]
+    public class ListWorkflowViewModel
+    {
+        public int Id { get; set; }
+        public int ListId { get; set; }
+        public Guid RoleId { get; set; }
+        public string RoleName { get; set; }
+        [Display(Name = "Başlık")]
+        [Required]
+        public string Title { get; set; }
+        public bool IsEdit { get; set; }
+        public int Order { get; set; }
+        public Guid? CreateBy { get; set; }
+        public DateTime CreateDate { get; set; }
+        public Guid? UpdateBy { get; set; }
+        public DateTime UpdateDate { get; set; }
+    }
+}

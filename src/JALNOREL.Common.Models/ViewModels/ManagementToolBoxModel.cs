@@ -1,0 +1,9 @@
+namespace JALNOREL.Common.Models.ViewModels
+{
+    using System.Collections.Generic;
+
+    public class ManagementToolBoxModel
+    {
+        public List<PluginViewModel> Plugins { get; set; }
+    }
+}
