@@ -1,4 +1,3 @@
-using JALNOREL.Common.Models.Attributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -78,7 +78,7 @@ namespace JALNOREL.Common.Models.ViewModels
         public string Version { get; set; }
         public string CmsVersion { get; set; }
         public string Namespace { get; set; }
-        public List<Property> Properties { get; set; }
+        public List<PagePluginPropertyViewModel> Properties { get; set; }
         public Menu Menu { get; set; }
     }  
 }
