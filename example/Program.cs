@@ -31,8 +31,10 @@ namespace JALNOREL.Example
 
             using (var context = new JALNORELContext())
             {
-                foreach (var page in context.Pages.Where(p => p.SiteLanguageId == language.Id).OrderBy(p => p.Order).ToList())
-                    Console.WriteLine("Page {0}: {1} ({2})", page.Order, page.Title, page.SiteLanguage.Title);
+                var pages = context.Pages.Where(p => p.SiteLanguageId == language.Id).OrderBy(p => p.Order)
+                    .Select(p => new { p.Order, p.Title, Language = p.SiteLanguage.Title }).ToList();
+                foreach (var page in pages)
+                    Console.WriteLine("Page {0}: {1} ({2})", page.Order, page.Title, page.Language);
                 Console.WriteLine("Users: {0}", context.Users.Count());
             }
 

@@ -87,8 +87,10 @@ namespace JALNOREL.Common.Models.Tests
 
             using (var context = new JALNORELContext())
             {
-                var titles = context.Pages.Where(p => p.SiteLanguageId == language.Id).OrderBy(p => p.Order).Select(p => p.Title).ToList();
-                Assert.Equal(new[] { "Ana Sayfa", "Hakkımızda" }, titles);
+                var titles = context.Pages.Where(p => p.SiteLanguageId == language.Id).OrderBy(p => p.Order)
+                    .Select(p => new { p.Title, Language = p.SiteLanguage.Title }).ToList();
+                Assert.Equal(new[] { "Ana Sayfa", "Hakkımızda" }, titles.Select(p => p.Title));
+                Assert.All(titles, p => Assert.Equal("Türkçe", p.Language));
                 Assert.Equal("Hakkımızda", context.Pages.Where(p => p.SiteLanguageId == language.Id).OrderBy(p => p.Order).Skip(1).Take(1).Single().Title);
                 var pages = context.SiteLanguages.Find(language.Id).Pages;
                 Assert.Equal(2, pages.Count);

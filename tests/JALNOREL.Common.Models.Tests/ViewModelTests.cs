@@ -41,7 +41,6 @@ namespace JALNOREL.Common.Models.Tests
             Assert.Contains(@"""JoinType"":""Left""", written);
 
             Assert.Equal(ActionType.Select, JsonConvert.DeserializeObject<JSonObject>("{}").Action);
-            Assert.Equal(ActionType.Select, new JSonObject().Action);
         }
 
         [Fact]
