@@ -112,9 +112,9 @@ namespace Npgsql.EF6
         private string Aggregate(DbAggregate aggregate)
         {
             var function = aggregate as DbFunctionAggregate;
-            if (function == null || function.Distinct || (function.Function.Name != "Count" && function.Function.Name != "BigCount"))
+            if (function == null || function.Distinct || function.Function.Name != "Count")
                 throw new NotSupportedException("Aggregate " + (function == null ? aggregate.GetType().Name : function.Function.Name));
-            return "CAST(COUNT(" + Sql(function.Arguments[0]) + ") AS " + (function.Function.Name == "Count" ? "integer" : "bigint") + ")";
+            return "CAST(COUNT(" + Sql(function.Arguments[0]) + ") AS integer)";
         }
 
         // The columns of a projection: a row is spread into its members, a variable or member of
