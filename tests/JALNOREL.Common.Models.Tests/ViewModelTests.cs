@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -85,18 +86,20 @@ namespace JALNOREL.Common.Models.Tests
         }
 
         [Fact]
-        public void ForeignKeyFilterColumn_KeepsColumnAndKeyAndStartsWithNoValues()
+        public void ForeignKeyFilterColumn_KeepsColumnKeyAndSelectionAndStartsWithNoValues()
         {
             var column = new ListItemFilterColumn
             {
                 ListColumn = new ListColumnViewModel { Id = 3, FieldName = "CategoryId" },
-                ForeignKey = new ListRelationViewModel { ListColumnId = 3, RelatedListId = 9 }
+                ForeignKey = new ListRelationViewModel { ListColumnId = 3, RelatedListId = 9 },
+                SelectedValue = Guid.NewGuid()
             };
 
             var model = new ListItemFilterColumnForeignKeyValuesViewModel(column);
 
             Assert.Same(column.ListColumn, model.ListColumn);
             Assert.Same(column.ForeignKey, model.ForeignKey);
+            Assert.Equal(column.SelectedValue, model.SelectedValue);
             Assert.Empty(model.PrimaryKeyValues);
         }
 

@@ -11,6 +11,7 @@ namespace JALNOREL.Common.Models.ViewModels
         {
             ListColumn = contentFilterColumn.ListColumn;
             ForeignKey = contentFilterColumn.ForeignKey;
+            SelectedValue = contentFilterColumn.SelectedValue;
             PrimaryKeyValues = new List<SelectListItem>();
         }
     }
